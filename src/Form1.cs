@@ -96,7 +96,7 @@ namespace eDownloader {
 
         private void Form1_FormClosing(object sender, FormClosingEventArgs e)
         {
-            var writer = new System.IO.StreamWriter("previous.dwnlds");
+            var writer = new System.IO.StreamWriter("Previous.dwnlds");
             writer.Write(this.RichTextBox1.Text);
             writer.Close();
         }

@@ -122,5 +122,23 @@ namespace eDownloader.Tests {
                 Assert.Equal(Path.Combine(this.folder, "Download"), form.TextBox2.Text);
             }
         }
+
+        [Fact]
+        public void HistoryIsKeptAcrossRestarts()
+        {
+            var history = new[] { "one.example/x", "two.example/y" };
+            File.WriteAllText("Previous.dwnlds", string.Join(Environment.NewLine, history));
+            using (var form = new Form1()) {
+                form.Show();
+                Assert.Equal(history, form.ListBox1.Items.Cast<string>());
+                history = history.Concat(new[] { this.Download(form, "c.bin") }).ToArray();
+                form.Close();
+            }
+            Assert.Equal(history, File.ReadAllLines("Previous.dwnlds"));
+            using (var form = new Form1()) {
+                form.Show();
+                Assert.Equal(history, form.ListBox1.Items.Cast<string>());
+            }
+        }
     }
 }
