@@ -68,7 +68,13 @@ namespace eDownloader {
             else {
                 this.addr = "http://" + this.TextBox1.Text.ToString();
             }
-            My.MyProject.Computer.Network.DownloadFile(this.addr, this.TextBox2.Text.ToString());
+            try {
+                My.MyProject.Computer.Network.DownloadFile(this.addr, this.TextBox2.Text.ToString());
+            }
+            catch (Exception ex) {
+                MessageBox.Show(ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             this.l = this.RichTextBox1.Lines.Count<string>();
             this.ListBox1.Items.Add(this.addr.ToString());
             if (string.IsNullOrEmpty(this.RichTextBox1.Text)) {
@@ -78,6 +84,7 @@ namespace eDownloader {
                 this.RichTextBox1.Text = this.RichTextBox1.Text + Environment.NewLine + this.TextBox1.Text;
             }
             this.Button1.Enabled = false;
+            this.time = 5;
             this.Timer1.Enabled = true;
         }
 

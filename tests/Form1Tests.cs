@@ -56,6 +56,20 @@ namespace eDownloader.Tests {
             typeof(Control).GetMethod(onEvent, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
         }
 
+        private static Form Answer(Action<Form> answer, Action open)
+        {
+            Form shown = null;
+            var timer = new System.Windows.Forms.Timer { Interval = 300 };
+            timer.Tick += (s, e) => {
+                timer.Stop();
+                shown = Application.OpenForms.Cast<Form>().Last();
+                answer(shown);
+            };
+            timer.Start();
+            open();
+            return shown;
+        }
+
         private string Download(Form1 form, string name)
         {
             form.TextBox1.Text = this.host + "/" + name;
@@ -83,6 +97,11 @@ namespace eDownloader.Tests {
         {
             using (var form = new Form1()) {
                 form.Show();
+                form.TextBox1.Text = this.host + "/a.bin";
+                Assert.NotSame(form, Answer(box => box.Close(), form.Button1.PerformClick));
+                Assert.Empty(form.ListBox1.Items);
+                Assert.Empty(form.RichTextBox1.Text);
+                Assert.True(form.Button1.Enabled);
                 string first = this.Download(form, "a.bin");
                 Assert.Equal("http://" + first, form.ListBox1.Items[0]);
                 Assert.Equal(new[] { first }, form.RichTextBox1.Lines);
@@ -112,13 +131,7 @@ namespace eDownloader.Tests {
         {
             using (var form = new Form1()) {
                 form.Show();
-                var answer = new System.Windows.Forms.Timer { Interval = 300 };
-                answer.Tick += (s, e) => {
-                    answer.Stop();
-                    Application.OpenForms.Cast<Form>().Last().AcceptButton.PerformClick();
-                };
-                answer.Start();
-                Raise(form.TextBox2, "OnDoubleClick");
+                Answer(dialog => dialog.AcceptButton.PerformClick(), () => Raise(form.TextBox2, "OnDoubleClick"));
                 Assert.Equal(Path.Combine(this.folder, "Download"), form.TextBox2.Text);
             }
         }
