@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using System.Linq;
 
 namespace eDownloader {
     [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
@@ -11,7 +10,7 @@ namespace eDownloader {
             this.FormClosed += this.Form1_FormClosed;
             this.FormClosing += this.Form1_FormClosing;
             this.Load += this.Form1_Load;
-            this.Lines = new string[checked(this.l + 1)];
+            this.Lines = new string[this.lineCount + 1];
             this.n = 1;
             this.time = 5;
             this.InitializeComponent();
@@ -19,9 +18,9 @@ namespace eDownloader {
 
         private string addr;
 
-        private int num;
+        private int loadedLineCount;
 
-        private int l;
+        private int lineCount;
 
         private string[] Lines;
 
@@ -63,20 +62,20 @@ namespace eDownloader {
         private void Button1_Click(object sender, EventArgs e)
         {
             if (this.TextBox1.Text.Contains("http://") || this.TextBox1.Text.Contains("https://")) {
-                this.addr = this.TextBox1.Text.ToString();
+                this.addr = this.TextBox1.Text;
             }
             else {
-                this.addr = "http://" + this.TextBox1.Text.ToString();
+                this.addr = "http://" + this.TextBox1.Text;
             }
             try {
-                My.MyProject.Computer.Network.DownloadFile(this.addr, this.TextBox2.Text.ToString());
+                My.MyProject.Computer.Network.DownloadFile(this.addr, this.TextBox2.Text);
             }
             catch (Exception ex) {
                 MessageBox.Show(ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            this.l = this.RichTextBox1.Lines.Count<string>();
-            this.ListBox1.Items.Add(this.addr.ToString());
+            this.lineCount = this.RichTextBox1.Lines.Length;
+            this.ListBox1.Items.Add(this.addr);
             if (string.IsNullOrEmpty(this.RichTextBox1.Text)) {
                 this.RichTextBox1.Text = this.TextBox1.Text;
             }
@@ -96,7 +95,7 @@ namespace eDownloader {
                 this.RichTextBox1.Text = reader.ReadToEnd();
                 reader.Close();
             }
-            this.num = this.RichTextBox1.Lines.Count<string>();
+            this.loadedLineCount = this.RichTextBox1.Lines.Length;
             this.ListBox1.Items.AddRange(this.RichTextBox1.Lines);
         }
 
@@ -116,12 +115,12 @@ namespace eDownloader {
 
         private void Timer1_Tick(object sender, EventArgs e)
         {
-            if ((this.time == 0)) {
+            if (this.time == 0) {
                 this.Timer1.Enabled = false;
                 this.Button1.Enabled = true;
             }
-            else if ((this.time > 0)) {
-                this.time = checked(this.time - 1);
+            else if (this.time > 0) {
+                this.time = this.time - 1;
             }
         }
     }
