@@ -271,19 +271,16 @@ namespace eDownloader {
             [System.Diagnostics.DebuggerNonUserCode()]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                EventHandler eventHandler = this.Label4_MouseLeave;
-                EventHandler eventHandler1 = this.Label4_MouseEnter;
-                EventHandler eventHandler2 = this.Label4_Click;
                 if ((this._Label4 != null)) {
-                    this._Label4.MouseLeave -= eventHandler;
-                    this._Label4.MouseEnter -= eventHandler1;
-                    this._Label4.Click -= eventHandler2;
+                    this._Label4.MouseLeave -= this.Label4_MouseLeave;
+                    this._Label4.MouseEnter -= this.Label4_MouseEnter;
+                    this._Label4.Click -= this.Label4_Click;
                 }
                 this._Label4 = value;
                 if ((this._Label4 != null)) {
-                    this._Label4.MouseLeave += eventHandler;
-                    this._Label4.MouseEnter += eventHandler1;
-                    this._Label4.Click += eventHandler2;
+                    this._Label4.MouseLeave += this.Label4_MouseLeave;
+                    this._Label4.MouseEnter += this.Label4_MouseEnter;
+                    this._Label4.Click += this.Label4_Click;
                 }
             }
         }
@@ -295,16 +292,14 @@ namespace eDownloader {
             [System.Diagnostics.DebuggerNonUserCode()]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                EventHandler eventHandler = this.TextBox2_Click;
-                EventHandler eventHandler1 = this.TextBox2_DoubleClick;
                 if ((this._TextBox2 != null)) {
-                    this._TextBox2.Click -= eventHandler;
-                    this._TextBox2.DoubleClick -= eventHandler1;
+                    this._TextBox2.Click -= this.TextBox2_Click;
+                    this._TextBox2.DoubleClick -= this.TextBox2_DoubleClick;
                 }
                 this._TextBox2 = value;
                 if ((this._TextBox2 != null)) {
-                    this._TextBox2.Click += eventHandler;
-                    this._TextBox2.DoubleClick += eventHandler1;
+                    this._TextBox2.Click += this.TextBox2_Click;
+                    this._TextBox2.DoubleClick += this.TextBox2_DoubleClick;
                 }
             }
         }
@@ -316,13 +311,12 @@ namespace eDownloader {
             [System.Diagnostics.DebuggerNonUserCode()]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                EventHandler eventHandler = this.Button1_Click;
                 if ((this._Button1 != null)) {
-                    this._Button1.Click -= eventHandler;
+                    this._Button1.Click -= this.Button1_Click;
                 }
                 this._Button1 = value;
                 if ((this._Button1 != null)) {
-                    this._Button1.Click += eventHandler;
+                    this._Button1.Click += this.Button1_Click;
                 }
             }
         }
@@ -367,13 +361,12 @@ namespace eDownloader {
             [System.Diagnostics.DebuggerNonUserCode()]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                EventHandler eventHandler = this.Timer1_Tick;
                 if ((this._Timer1 != null)) {
-                    this._Timer1.Tick -= eventHandler;
+                    this._Timer1.Tick -= this.Timer1_Tick;
                 }
                 this._Timer1 = value;
                 if ((this._Timer1 != null)) {
-                    this._Timer1.Tick += eventHandler;
+                    this._Timer1.Tick += this.Timer1_Tick;
                 }
             }
         }
