@@ -78,9 +78,7 @@ namespace eDownloader.My {
                         return new T();
                     }
                     catch (System.Reflection.TargetInvocationException ex) when (ex.InnerException != null) {
-                        string str = "WinForms_SeeInnerException";
-                        string[] strArgs = new string[] { ex.InnerException.Message };
-                        string displayText = Microsoft.VisualBasic.CompilerServices.Utils.GetResourceString(str, strArgs);
+                        string displayText = Microsoft.VisualBasic.CompilerServices.Utils.GetResourceString("WinForms_SeeInnerException", new string[] { ex.InnerException.Message });
 
                         throw new System.InvalidOperationException(displayText, ex.InnerException);
                     }
